@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Android.App;
 using Android.OS;
 using Com.Lanbelix.Sdk.Barcode;
 using Xunit;
 using ZXing;
 using ZXing.Common;
+using ZXing.Common.ReedSolomon;
+using ZXing.Maxicode;
 
 public class ScannerTests
 {
@@ -19,17 +22,59 @@ public class ScannerTests
 	static byte[] MakeFrame ()
 	{
 		var frame = Enumerable.Repeat ((byte) 255, Width * Height).ToArray ();
-		void Draw (BarcodeFormat format, string text, int left, int top, int width, int height)
-		{
-			var hints = new Dictionary<EncodeHintType, object> { [EncodeHintType.MARGIN] = 2 };
-			var matrix = new MultiFormatWriter ().encode (text, format, width, height, hints);
-			for (int y = 0; y < matrix.Height; y++)
-				for (int x = 0; x < matrix.Width; x++)
-					if (matrix [x, y])
-						frame [(top + y) * Width + left + x] = 0;
+		Draw (frame, BarcodeFormat.QR_CODE, QrText, 20, 20, 160, 160);
+		Draw (frame, BarcodeFormat.EAN_13, EanText, 220, 60, 200, 80);
+		return frame;
+	}
+
+	static void Draw (byte[] frame, BarcodeFormat format, string text, int left, int top, int width, int height, bool compact = false)
+	{
+		var hints = new Dictionary<EncodeHintType, object> { [EncodeHintType.MARGIN] = 2, [EncodeHintType.PDF417_COMPACT] = compact };
+		var matrix = new MultiFormatWriter ().encode (text, format, width, height, hints);
+		for (int y = 0; y < matrix.Height; y++)
+			for (int x = 0; x < matrix.Width; x++)
+				if (matrix [x, y])
+					frame [(top + y) * Width + left + x] = 0;
+	}
+
+	// A MaxiCode reading "ABC" that fills (20, 20)-(320, 350), ZXing.Net's sampling points inked on white:
+	// mode 4, Reed-Solomon over GF(64), codewords laid out as ZXing.Net's MaxiCode reader reads them.
+	static byte[] MakeMaxiCodeFrame ()
+	{
+		var message = new int [94];
+		message [0] = 4;
+		for (int i = 1; i < 94; i++)
+			message [i] = i <= 3 ? i : 33;
+		var codewords = new int [144];
+		var rs = new ReedSolomonEncoder (GenericGF.MAXICODE_FIELD_64);
+		var primary = new int [20];
+		Array.Copy (message, primary, 10);
+		rs.encode (primary, 10);
+		Array.Copy (primary, codewords, 20);
+		for (int parity = 0; parity < 2; parity++) {
+			var secondary = new int [62];
+			for (int k = 0; k < 42; k++)
+				secondary [k] = message [10 + 2 * k + parity];
+			rs.encode (secondary, 20);
+			for (int k = 0; k < 62; k++)
+				codewords [20 + 2 * k + parity] = secondary [k];
 		}
-		Draw (BarcodeFormat.QR_CODE, QrText, 20, 20, 160, 160);
-		Draw (BarcodeFormat.EAN_13, EanText, 220, 60, 200, 80);
+		var bits = (int[][]) typeof (MaxiCodeReader).Assembly.GetType ("ZXing.Maxicode.Internal.BitMatrixParser")
+			.GetField ("BITNR", BindingFlags.NonPublic | BindingFlags.Static).GetValue (null);
+		var frame = Enumerable.Repeat ((byte) 255, Width * 370).ToArray ();
+		void Ink (int x, int y) { if (x >= 20 && x < 320 && y >= 20 && y < 350) frame [y * Width + x] = 0; }
+		Ink (20, 20);
+		Ink (319, 349);
+		for (int i = 0; i < 33; i++)
+			for (int j = 0; j < 30; j++) {
+				int bit = bits [i] [j];
+				if (bit < 0 || (codewords [bit / 6] & (1 << (5 - bit % 6))) == 0)
+					continue;
+				int y = 20 + Math.Min ((i * 330 + 165) / 33, 329), x = 20 + Math.Min ((j * 300 + 150 + (i & 1) * 150) / 30, 299);
+				for (int dy = -3; dy <= 3; dy++)
+					for (int dx = -3; dx <= 3; dx++)
+						Ink (x + dx, y + dy);
+			}
 		return frame;
 	}
 
@@ -68,6 +113,18 @@ public class ScannerTests
 		Assert.Equal (QrText, Assert.Single (Scanner.Scan (frame, Width, Height, null, BarcodeType.Qr)).Text);
 		Assert.Equal (2, Scanner.Scan (frame, Width, Height, null).Length);
 		Assert.Empty (Scanner.Scan (frame, Width, Height, null, BarcodeType.QrMicro, BarcodeType.Dotcode));
+	}
+
+	[Fact]
+	public void CodesWithCornersMissingAreFound ()
+	{
+		Scanner.Init (new Activity ());
+		var compact = Enumerable.Repeat ((byte) 255, Width * Height).ToArray ();
+		Draw (compact, BarcodeFormat.PDF_417, "compact", 20, 20, 300, 120, compact: true);
+		AssertWithin (Assert.Single (Scanner.Scan (compact, Width, Height, null, BarcodeType.Pdf417)), 20, 20, 320, 140);
+		var maxiCode = Assert.Single (Scanner.Scan (MakeMaxiCodeFrame (), Width, 370, new ScanningRect (10, 10, 330, 360), BarcodeType.Maxicode));
+		Assert.Equal ("ABC", maxiCode.Text);
+		AssertWithin (maxiCode, 10, 10, 330, 360);
 	}
 
 	[Fact]

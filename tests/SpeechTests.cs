@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Android.App;
 using Android.Content;
 using Com.Lanbelix.Sdk.Speechrecognitionservice;
@@ -59,6 +60,12 @@ public class SpeechTests
 		Assert.True (client.RemoveVocabulary (name));
 		Assert.False (client.RetrieveVocabulary (name));
 		Assert.False (client.RemoveVocabulary (name));
+		var outside = Path.Combine (Path.GetTempPath (), name);
+		File.WriteAllText (outside, "");
+		Assert.False (client.StoreVocabulary ("../" + name));
+		Assert.False (client.RemoveVocabulary ("../" + name));
+		Assert.Equal ("", File.ReadAllText (outside));
+		File.Delete (outside);
 	}
 
 	[Fact]

@@ -39,7 +39,7 @@ namespace com.lanbelix.sdk.barcode
 			lock (current) {
 				current.Options.PossibleFormats = formats;
 				return (current.DecodeMultiple (source) ?? new Result [0])
-					.Select (r => new ScanResult (r.Text, Location.Around (r.ResultPoints, rect.left, rect.top))).ToArray ();
+					.Select (r => new ScanResult (r.Text, Location.Around (r.ResultPoints, rect))).ToArray ();
 			}
 		}
 	}
@@ -88,11 +88,16 @@ namespace com.lanbelix.sdk.barcode
 			this.point4 = point4;
 		}
 
-		// The bounding box of the points, moved by (dx, dy): top-left, top-right, bottom-right, bottom-left.
-		internal static Location Around (ResultPoint[] points, int dx, int dy)
+		// The bounding box of the points found in the rect, in frame pixels: top-left, top-right, bottom-right,
+		// bottom-left. A point ZXing.Net did not find is null (the right side of a compact PDF417); where it
+		// found none (a MaxiCode, read from the whole region), the box is the rect's.
+		internal static Location Around (ResultPoint[] found, ScanningRect rect)
 		{
-			float left = points.Min (p => p.X) + dx, top = points.Min (p => p.Y) + dy;
-			float right = points.Max (p => p.X) + dx, bottom = points.Max (p => p.Y) + dy;
+			var points = found.Where (p => p != null).ToArray ();
+			if (points.Length == 0)
+				points = new [] { new ResultPoint (0, 0), new ResultPoint (rect.right - rect.left, rect.bottom - rect.top) };
+			float left = points.Min (p => p.X) + rect.left, top = points.Min (p => p.Y) + rect.top;
+			float right = points.Max (p => p.X) + rect.left, bottom = points.Max (p => p.Y) + rect.top;
 			return new Location (new PointF (left, top), new PointF (right, top), new PointF (right, bottom), new PointF (left, bottom));
 		}
 

@@ -39,18 +39,28 @@ namespace com.lanbelix.sdk.speechrecognitionservice
 				return entries.RemoveAll (e => e.Key == key && e.Kind != DefinedIntent) > 0;
 		}
 
+		// The file of that name in VocabularyFolder; null where the name leads out of it.
+		static string FileOf (string name)
+		{
+			var path = Path.GetFullPath (Path.Combine (VocabularyFolder, name));
+			return Path.GetDirectoryName (path) == Path.GetFullPath (VocabularyFolder) ? path : null;
+		}
+
 		internal bool Store (string name)
 		{
+			var path = FileOf (name);
+			if (path == null)
+				return false;
 			lock (this) {
 				Directory.CreateDirectory (VocabularyFolder);
-				File.WriteAllLines (Path.Combine (VocabularyFolder, name), entries.Select (e => e.Kind + "\t" + e.Key + "\t" + e.Data));
+				File.WriteAllLines (path, entries.Select (e => e.Kind + "\t" + e.Key + "\t" + e.Data));
 				return true;
 			}
 		}
 
 		internal bool Retrieve (string name)
 		{
-			var path = Path.Combine (VocabularyFolder, name);
+			var path = FileOf (name);
 			lock (this) {
 				if (!File.Exists (path))
 					return false;
@@ -61,7 +71,7 @@ namespace com.lanbelix.sdk.speechrecognitionservice
 
 		internal bool Remove (string name)
 		{
-			var path = Path.Combine (VocabularyFolder, name);
+			var path = FileOf (name);
 			lock (this) {
 				if (!File.Exists (path))
 					return false;
