@@ -10,7 +10,7 @@ namespace Com.Lanbelix.Speechrecognitioncontract {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract']/field[@name='AUTHORITY']"
 		[Register ("AUTHORITY")]
-		public const string Authority = (string) "com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary";
+		public const string Authority = "com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract']/field[@name='CONTENT_URI']"
 		[Register ("CONTENT_URI")]
@@ -27,7 +27,7 @@ namespace Com.Lanbelix.Speechrecognitioncontract {
 		}
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract']/field[@name='SELECTION_ID_BASED']"
 		[Register ("SELECTION_ID_BASED")]
-		public const string SelectionIdBased = (string) "_id = ? ";
+		public const string SelectionIdBased = "_id = ? ";
 		/// <summary>
 		/// This JNI name must match the Java class exactly; a mismatch fails only when a member is
 		/// first used, not at build time.
@@ -94,7 +94,7 @@ namespace Com.Lanbelix.Speechrecognitioncontract {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.Intents']/field[@name='CONTENT_TYPE']"
 			[Register ("CONTENT_TYPE")]
-			public const string ContentType = (string) "vnd.android.cursor.dir/com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary.labels";
+			public const string ContentType = "vnd.android.cursor.dir/com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary.labels";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.Intents']/field[@name='CONTENT_URI']"
 			[Register ("CONTENT_URI")]
@@ -109,7 +109,7 @@ namespace Com.Lanbelix.Speechrecognitioncontract {
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.Intents']/field[@name='ENTRY_CONTENT_TYPE']"
 			[Register ("ENTRY_CONTENT_TYPE")]
-			public const string EntryContentType = (string) "vnd.android.cursor.item/com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary.labels";
+			public const string EntryContentType = "vnd.android.cursor.item/com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary.labels";
 			/// <summary>
 			/// The "$" in the JNI name marks a nested Java class; changing it to "." breaks the
 			/// lookup.
@@ -160,7 +160,7 @@ namespace Com.Lanbelix.Speechrecognitioncontract {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.Phrases']/field[@name='CONTENT_TYPE']"
 			[Register ("CONTENT_TYPE")]
-			public const string ContentType = (string) "vnd.android.cursor.dir/com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary.phrases";
+			public const string ContentType = "vnd.android.cursor.dir/com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary.phrases";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.Phrases']/field[@name='CONTENT_URI']"
 			[Register ("CONTENT_URI")]
@@ -175,7 +175,7 @@ namespace Com.Lanbelix.Speechrecognitioncontract {
 			}
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.Phrases']/field[@name='ENTRY_CONTENT_TYPE']"
 			[Register ("ENTRY_CONTENT_TYPE")]
-			public const string EntryContentType = (string) "vnd.android.cursor.item/com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary.phrases";
+			public const string EntryContentType = "vnd.android.cursor.item/com.lanbelix.speechrecognitionservice.SpeechRecognitionVocabulary.phrases";
 			/// <summary>
 			/// Nested Java class name, again joined with "$".
 			/// </summary>
@@ -224,35 +224,35 @@ namespace Com.Lanbelix.Speechrecognitioncontract {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.VocabularyColumns']/field[@name='ACTIVITY']"
 			[Register ("ACTIVITY")]
-			public const string Activity = (string) "activity";
+			public const string Activity = "activity";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.VocabularyColumns']/field[@name='ERROR']"
 			[Register ("ERROR")]
-			public const string Error = (string) "error";
+			public const string Error = "error";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.VocabularyColumns']/field[@name='INTENTS']"
 			[Register ("INTENTS")]
-			public const string Intents = (string) "intents";
+			public const string Intents = "intents";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.VocabularyColumns']/field[@name='LABELS']"
 			[Register ("LABELS")]
-			public const string Labels = (string) "labels";
+			public const string Labels = "labels";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.VocabularyColumns']/field[@name='LABEL_ID']"
 			[Register ("LABEL_ID")]
-			public const string LabelId = (string) "labelId";
+			public const string LabelId = "labelId";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.VocabularyColumns']/field[@name='PARAMS']"
 			[Register ("PARAMS")]
-			public const string Params = (string) "params";
+			public const string Params = "params";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.VocabularyColumns']/field[@name='PHRASES']"
 			[Register ("PHRASES")]
-			public const string Phrases = (string) "phrases";
+			public const string Phrases = "phrases";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.lanbelix.speechrecognitioncontract']/class[@name='SpeechRecognitionContract.VocabularyColumns']/field[@name='PHRASE_ID']"
 			[Register ("PHRASE_ID")]
-			public const string PhraseId = (string) "phraseId";
+			public const string PhraseId = "phraseId";
 
 			/// <summary>
 			/// Internal and abstract, so this type holds column-name constants only and code

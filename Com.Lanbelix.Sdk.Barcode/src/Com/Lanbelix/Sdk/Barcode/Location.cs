@@ -216,7 +216,7 @@ namespace Com.Lanbelix.Sdk.Barcode {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null parcel is passed to Java as a null reference rather than rejected here.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue ((int) p1);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {

@@ -45,7 +45,7 @@ namespace Com.Lanbelix.Sdk.Barcode {
 
 			// StartCreateInstance receives the runtime type, so a managed subclass gets a Java
 			// peer of the matching generated class.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The handle is set before FinishCreateInstance so the constructor call runs against
 			// this wrapper's own peer.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -60,7 +60,7 @@ namespace Com.Lanbelix.Sdk.Barcode {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as a null reference, and any check on it
 				// happens on the Java side.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				_members.StaticMethods.InvokeVoidMethod ("init.(Landroid/content/Context;)V", __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -76,7 +76,7 @@ namespace Com.Lanbelix.Sdk.Barcode {
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				_members.StaticMethods.InvokeVoidMethod ("init.(Landroid/content/Context;Ljava/lang/String;)V", __args);
 			} finally {
@@ -125,7 +125,7 @@ namespace Com.Lanbelix.Sdk.Barcode {
 				__args [2] = new JniArgumentValue (p2);
 				// A null rect is passed to Java as a null reference, and the Java side decides
 				// what a null region means.
-				__args [3] = new JniArgumentValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				__args [3] = new JniArgumentValue (p3 == null ? IntPtr.Zero : p3.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("scan.([BIILcom/lanbelix/sdk/barcode/ScanningRect;)[Lcom/lanbelix/sdk/barcode/ScanResult;", __args);
 				return (global::Com.Lanbelix.Sdk.Barcode.ScanResult[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Lanbelix.Sdk.Barcode.ScanResult));
 			} finally {
@@ -151,7 +151,7 @@ namespace Com.Lanbelix.Sdk.Barcode {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
-				__args [3] = new JniArgumentValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				__args [3] = new JniArgumentValue (p3 == null ? IntPtr.Zero : p3.Handle);
 				__args [4] = new JniArgumentValue (native_p4);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("scan.([BIILcom/lanbelix/sdk/barcode/ScanningRect;[Lcom/lanbelix/sdk/barcode/BarcodeType;)[Lcom/lanbelix/sdk/barcode/ScanResult;", __args);
 				return (global::Com.Lanbelix.Sdk.Barcode.ScanResult[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Lanbelix.Sdk.Barcode.ScanResult));

@@ -45,7 +45,7 @@ namespace Com.Lanbelix.Sdk.Barcode {
 			__args [1] = new JniArgumentValue (p1);
 			__args [2] = new JniArgumentValue (p2);
 			__args [3] = new JniArgumentValue (p3);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
